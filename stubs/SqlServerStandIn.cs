@@ -124,7 +124,7 @@ namespace Stubs
 		/// Rewrites what SQLite does not take: the [dbo]. schema prefix, an IDENTITY key, the
 		/// SCOPE_IDENTITY() select after an INSERT, and a leading TOP (n). The rest passes as it is.
 		/// </summary>
-		public static string Rewrite(string sql)
+		private static string Rewrite(string sql)
 		{
 			sql = Regex.Replace(sql, @"\[dbo\]\.", "", RegexOptions.IgnoreCase);
 			sql = Regex.Replace(sql, @"\bInt NOT NULL IDENTITY\b", "INTEGER NOT NULL", RegexOptions.IgnoreCase);
