@@ -50,7 +50,7 @@ namespace Stubs
 		{
 			get
 			{
-				return this.inner.Database;
+				throw new NotSupportedException();
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace Stubs
 		{
 			get
 			{
-				return this.inner.DataSource;
+				throw new NotSupportedException();
 			}
 		}
 
@@ -256,17 +256,17 @@ namespace Stubs
 
 			public override object ExecuteScalar()
 			{
-				this.inner.CommandText = Rewrite(this.CommandText);
-				return this.inner.ExecuteScalar();
+				throw new NotSupportedException();
 			}
 
 			public override void Prepare()
 			{
+				throw new NotSupportedException();
 			}
 
 			public override void Cancel()
 			{
-				this.inner.Cancel();
+				throw new NotSupportedException();
 			}
 
 			protected override void Dispose(bool disposing)
