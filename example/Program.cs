@@ -9,18 +9,22 @@ namespace Example
 
 	/// <summary>
 	/// Keeps a day's traffic and a person's month of attendance through LINQ to SQL, on the SQL
-	/// Server stand-in. The first argument is the database file; without it a new one is made in
-	/// the temp folder.
+	/// Server stand-in. The first argument is the database file, used as it is when it exists;
+	/// without it a new one is made in the temp folder.
 	/// </summary>
 	public static class Program
 	{
 		public static void Main(string[] args)
 		{
 			string path = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+			bool exists = File.Exists(path);
 			using (SqlServerStandIn connection = new SqlServerStandIn(path))
 			{
 				connection.Open();
-				connection.ExecuteScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+				if (!exists)
+				{
+					connection.ExecuteScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+				}
 			}
 			Console.WriteLine("database: " + path);
 
