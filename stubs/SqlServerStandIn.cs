@@ -1,6 +1,6 @@
 // Stand-in for SQL Server, which can't run here. LINQ to SQL speaks only SQL Server's
 // dialect; this connection takes the T-SQL it sends and hands it on to a SQLite database file
-// (Mono.Data.Sqlite), rewriting only what SQLite does not take. It is not a SQL Server.
+// (Mono.Data.Sqlite), rewriting only the parts that Rewrite names. It is not a SQL Server.
 
 namespace Stubs
 {
